@@ -1,0 +1,6 @@
+namespace WcfService1
+{
+    public class partner_pref
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace WcfService1
+{
+    public class user_detail_info
+    {
+    }
+}
